@@ -802,7 +802,7 @@ namespace DocumentFormat.OpenXml.Tests {
             camera1.Append(rotation1);
             
             A.LightRig lightRig1 = new A.LightRig();
-            lightRig1.Rig = A.LightRigValues.ThreePoint;
+            lightRig1.Rig = A.LightRigValues.ThreePoints;
             lightRig1.Direction = A.LightRigDirectionValues.Top;
             
             A.Rotation rotation2 = new A.Rotation();

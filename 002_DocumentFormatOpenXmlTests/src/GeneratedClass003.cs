@@ -142,5 +142,146 @@ namespace DocumentFormat.OpenXml.Tests
             // Setting the root element here is what gets serialized when the package is disposed.
             extendedFilePropertiesPart1.Properties = properties1;
         }
+
+        // Generates content of webSettingsPart1.
+        private void GenerateWebSettingsPart1Content(WebSettingsPart webSettingsPart1)
+        {
+            WebSettings webSettings1 = new WebSettings();
+
+            webSettingsPart1.WebSettings = webSettings1;
+        }
+
+        // Generates content of documentSettingsPart1.
+        private void GenerateDocumentSettingsPart1Content(DocumentSettingsPart documentSettingsPart1)
+        {
+            Settings settings1 = new Settings();
+            settings1.AddNamespaceDeclaration("w", "http://schemas.openxmlformats.org/wordprocessingml/2006/main");
+
+            documentSettingsPart1.Settings = settings1;
+        }
+
+        // Generates content of glossaryDocumentPart1.
+        private void GenerateGlossaryDocumentPart1Content(GlossaryDocumentPart glossaryDocumentPart1)
+        {
+            GlossaryDocument glossaryDocument1 = new GlossaryDocument();
+            glossaryDocument1.AddNamespaceDeclaration("w", "http://schemas.openxmlformats.org/wordprocessingml/2006/main");
+            DocParts docParts1 = new DocParts();
+            DocPart docPart1 = new DocPart();
+            DocPartProperties docPartProperties1 = new DocPartProperties();
+            // The seven content controls name this building block in their DocPartReference.
+            DocPartName docPartName1 = new DocPartName() { Val = "DefaultPlaceholder_22675703" };
+            Category category1 = new Category();
+            Name name1 = new Name() { Val = "General" };
+            Gallery gallery1 = new Gallery() { Val = DocPartGalleryValues.Placeholder };
+
+            category1.Append(name1);
+            category1.Append(gallery1);
+
+            docPartProperties1.Append(docPartName1);
+            docPartProperties1.Append(category1);
+
+            DocPartBody docPartBody1 = new DocPartBody();
+            Paragraph paragraph1 = new Paragraph();
+            Run run1 = new Run();
+            RunProperties runProperties1 = new RunProperties();
+            RunStyle runStyle1 = new RunStyle() { Val = "PlaceholderText" };
+
+            runProperties1.Append(runStyle1);
+            Text text1 = new Text();
+            text1.Text = "Click here to enter text.";
+
+            run1.Append(runProperties1);
+            run1.Append(text1);
+
+            paragraph1.Append(run1);
+
+            docPartBody1.Append(paragraph1);
+
+            docPart1.Append(docPartProperties1);
+            docPart1.Append(docPartBody1);
+
+            docParts1.Append(docPart1);
+
+            glossaryDocument1.Append(docParts1);
+
+            glossaryDocumentPart1.GlossaryDocument = glossaryDocument1;
+        }
+
+        // Generates content of webSettingsPart2.
+        private void GenerateWebSettingsPart2Content(WebSettingsPart webSettingsPart2)
+        {
+            WebSettings webSettings2 = new WebSettings();
+
+            webSettingsPart2.WebSettings = webSettings2;
+        }
+
+        // Generates content of documentSettingsPart2.
+        private void GenerateDocumentSettingsPart2Content(DocumentSettingsPart documentSettingsPart2)
+        {
+            Settings settings2 = new Settings();
+            settings2.AddNamespaceDeclaration("w", "http://schemas.openxmlformats.org/wordprocessingml/2006/main");
+
+            documentSettingsPart2.Settings = settings2;
+        }
+
+        // Generates content of fontTablePart1.
+        private void GenerateFontTablePart1Content(FontTablePart fontTablePart1)
+        {
+            Fonts fonts1 = new Fonts();
+            fonts1.AddNamespaceDeclaration("w", "http://schemas.openxmlformats.org/wordprocessingml/2006/main");
+            Font font1 = new Font() { Name = "Calibri" };
+            Font font2 = new Font() { Name = "Cambria" };
+
+            fonts1.Append(font1);
+            fonts1.Append(font2);
+
+            fontTablePart1.Fonts = fonts1;
+        }
+
+        // Generates content of fontTablePart2.
+        private void GenerateFontTablePart2Content(FontTablePart fontTablePart2)
+        {
+            Fonts fonts2 = new Fonts();
+            fonts2.AddNamespaceDeclaration("w", "http://schemas.openxmlformats.org/wordprocessingml/2006/main");
+            Font font3 = new Font() { Name = "Calibri" };
+            Font font4 = new Font() { Name = "Cambria" };
+            Font font5 = new Font() { Name = "Tahoma" };
+
+            fonts2.Append(font3);
+            fonts2.Append(font4);
+            fonts2.Append(font5);
+
+            fontTablePart2.Fonts = fonts2;
+        }
+
+        // Generates content of customXmlPart1.
+        private void GenerateCustomXmlPart1Content(CustomXmlPart customXmlPart1)
+        {
+            // The content controls' DataBinding XPaths read these elements; their values match
+            // the cached texts in the main document.
+            System.IO.StreamWriter writer = new System.IO.StreamWriter(customXmlPart1.GetStream(System.IO.FileMode.Create), System.Text.Encoding.UTF8);
+            writer.Write("<?xml version=\"1.0\" encoding=\"utf-8\"?><Root><Name>Jane Doe</Name><Company>Example Company</Company><Address>1 Example Street</Address><City>Springfield</City><State>WA</State><Country>USA</Country><PostalCode>12345</PostalCode></Root>");
+            writer.Flush();
+            writer.Close();
+        }
+
+        // Generates content of customXmlPropertiesPart1.
+        private void GenerateCustomXmlPropertiesPart1Content(CustomXmlPropertiesPart customXmlPropertiesPart1)
+        {
+            // The item id is the StoreItemId that every DataBinding in the main document names.
+            DocumentFormat.OpenXml.CustomXmlDataProperties.DataStoreItem dataStoreItem1 = new DocumentFormat.OpenXml.CustomXmlDataProperties.DataStoreItem() { ItemId = "{7776B924-6173-4963-94EF-05AF7A57A4C4}" };
+            dataStoreItem1.AddNamespaceDeclaration("ds", "http://schemas.openxmlformats.org/officeDocument/2006/customXml");
+
+            customXmlPropertiesPart1.DataStoreItem = dataStoreItem1;
+        }
+
+        private void SetPackageProperties(OpenXmlPackage document)
+        {
+            document.PackageProperties.Creator = "Author";
+            document.PackageProperties.Revision = "2";
+            document.PackageProperties.Created = System.Xml.XmlConvert.ToDateTime("2009-06-01T10:00:00Z", System.Xml.XmlDateTimeSerializationMode.RoundtripKind);
+            document.PackageProperties.Modified = System.Xml.XmlConvert.ToDateTime("2009-06-01T10:06:00Z", System.Xml.XmlDateTimeSerializationMode.RoundtripKind);
+            document.PackageProperties.LastModifiedBy = "Author";
+        }
     }
 }

@@ -1,4 +1,4 @@
-namespace DocumentFormat.OpenXml.Tests.ContentControlClass
+namespace DocumentFormat.OpenXml.Tests
 {
     using System;
     using System.Collections.Generic;
@@ -7,7 +7,7 @@ namespace DocumentFormat.OpenXml.Tests.ContentControlClass
     using DocumentFormat.OpenXml.Packaging;
     using DocumentFormat.OpenXml.Wordprocessing;
 
-    public partial class GeneratedDocument
+    public partial class GeneratedClass003
     {
         /// <summary>
         /// Builds a complete Styles tree in memory and assigns it to the given part as its root.
