@@ -20,6 +20,8 @@ namespace DocumentFormat.OpenXml.Tests
             {
                 CultureInfo.CurrentCulture = new CultureInfo("pl-PL");
                 Directory.SetCurrentDirectory(temporary);
+                // A report left by an earlier run is overwritten.
+                File.WriteAllText("raport.docx", "old report");
 
                 typeof(DaneDoRaportu).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
 
