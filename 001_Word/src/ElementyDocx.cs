@@ -44,7 +44,8 @@ namespace WordLibrary
                 Table tabela = new Table(new TableProperties(
                     new TableBorders(new TopBorder { Val = BorderValues.Single }, new LeftBorder { Val = BorderValues.Single },
                         new BottomBorder { Val = BorderValues.Single }, new RightBorder { Val = BorderValues.Single },
-                        new InsideHorizontalBorder { Val = BorderValues.Single }, new InsideVerticalBorder { Val = BorderValues.Single })));
+                        new InsideHorizontalBorder { Val = BorderValues.Single }, new InsideVerticalBorder { Val = BorderValues.Single })),
+                    new TableGrid(new GridColumn(), new GridColumn()));
                 foreach (Pozycja pozycja in dane.Pozycje)
                 {
                     tabela.Append(new TableRow(Komorka(pozycja.Nazwa), Komorka(pozycja.Kwota.ToString("N2", kultura))));

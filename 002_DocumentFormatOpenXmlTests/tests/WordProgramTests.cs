@@ -2,6 +2,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Validation;
 using Xunit;
 using static WordLibrary.ElementyDocx;
 
@@ -27,6 +28,7 @@ namespace DocumentFormat.OpenXml.Tests
                 string[] texts;
                 using (WordprocessingDocument report = WordprocessingDocument.Open(Path.Combine(temporary, "raport.docx"), false))
                 {
+                    Assert.Empty(new OpenXmlValidator().Validate(report));
                     texts = report.MainDocumentPart.Document.Body.Descendants<DocumentFormat.OpenXml.Wordprocessing.Paragraph>()
                         .Select(paragraph => paragraph.InnerText).ToArray();
                 }
