@@ -2,7 +2,6 @@ namespace DocumentFormat.OpenXml.Packaging
 {
     public sealed partial class WordprocessingDocument : OpenXmlPackage
     {
-        [DocumentFormat.OpenXml.Generator.OpenXmlPackage("WordprocessingDocument")]
         private sealed partial class WordprocessingDocumentFeatures : TypedPackageFeatureCollection<WordprocessingDocumentType, MainDocumentPart>, Features.IApplicationTypeFeature, Features.IMainPartFeature, Features.IProgrammaticIdentifierFeature, Features.IPartFactoryFeature, Features.ITypedPartFactoryFeature, Features.IRootElementFeature, Features.IPartConstraintFeature
         {
             /// <summary>
