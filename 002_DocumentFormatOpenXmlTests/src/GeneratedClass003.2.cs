@@ -1,36 +1,4 @@
-using System;
-using System.Diagnostics.CodeAnalysis;
-using System.IO.Compression;
-using System.IO.Packaging;
-using System.Linq;
-using System.Xml.Linq;
 using DocumentFormat.OpenXml;
-using DocumentFormat.OpenXml.Packaging;
-using DocumentFormat.OpenXml.Spreadsheet;
-using System.Drawing.Imaging;
-using Ap=DocumentFormat.OpenXml.Office2010.ExcelAc;
-using This=DocumentFormat.OpenXml.Packaging;
-using A=DocumentFormat.OpenXml.Drawing;
-using W=DocumentFormat.OpenXml.Wordprocessing;
-using Op=DocumentFormat.OpenXml.Office;
-using Ws=DocumentFormat.OpenXml.Wordprocessing;
-using M=DocumentFormat.OpenXml.Math;
-using Q=DocumentFormat.OpenXml.OpenXmlUnknownElement;
-using Vt=DocumentFormat.OpenXml.VariantTypes;
-using Dl=DocumentFormat.OpenXml.Drawing;
-using P=DocumentFormat.OpenXml.Presentation;
-using X15ac=DocumentFormat.OpenXml.Office2013.ExcelAc;
-using V=DocumentFormat.OpenXml.Vml;
-using Ap14=DocumentFormat.OpenXml.Office2010.ExcelAc;
-using W14=DocumentFormat.OpenXml.Office2010.Word;
-using TextPart=DocumentFormat.OpenXml.Packaging.ThemePart;
-using Wp14=DocumentFormat.OpenXml.Office2010.Word.Drawing;
-using VT=DocumentFormat.OpenXml.VariantTypes;
-using W15=DocumentFormat.OpenXml.Office2013.Word;
-using X14ac=DocumentFormat.OpenXml.Office2010.ExcelAc;
-using P14=DocumentFormat.OpenXml.Office2010.PowerPoint;
-using X=DocumentFormat.OpenXml.Spreadsheet;
-using DocumentFormat.OpenXml.Wordprocessing;
 
 namespace DocumentFormat.OpenXml.Tests
 {

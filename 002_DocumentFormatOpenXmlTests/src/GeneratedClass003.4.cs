@@ -1,16 +1,6 @@
 namespace DocumentFormat.OpenXml.Tests {
-    using global::System;
-    using global::System.Collections.Generic;
-    using global::System.IO;
-    using global::System.IO.Packaging;
-    using global::System.Xml.Schema;
-    using global::System.Xml;
-    using DocumentFormat.OpenXml;
     using DocumentFormat.OpenXml.Packaging;
-    using DocumentFormat.OpenXml.Spreadsheet;
-    using DocumentFormat.OpenXml.Wordprocessing;
     using A = DocumentFormat.OpenXml.Drawing;
-    using A14 = DocumentFormat.OpenXml.Office2010.Drawing;
     
     
     public partial class GeneratedClass003 {

@@ -1,8 +1,6 @@
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Wordprocessing;
-using DocumentFormat.OpenXml.Office2013.Word;
-using A14 = DocumentFormat.OpenXml.Office2010.Word;
 
 namespace DocumentFormat.OpenXml.Tests
 {

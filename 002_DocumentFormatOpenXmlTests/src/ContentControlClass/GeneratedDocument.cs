@@ -1,8 +1,5 @@
 namespace DocumentFormat.OpenXml.Tests
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
     using DocumentFormat.OpenXml;
     using DocumentFormat.OpenXml.Packaging;
     using DocumentFormat.OpenXml.Wordprocessing;

@@ -1,17 +1,8 @@
 namespace DocumentFormat.OpenXml.Tests.TimelineClass
 {
-    using System.Linq;
-    using DocumentFormat.OpenXml.Validation;
     using DocumentFormat.OpenXml;
     using DocumentFormat.OpenXml.Packaging;
-    using DocumentFormat.OpenXml.Drawing;
-    using DW = DocumentFormat.OpenXml.Drawing.Wordprocessing;
-    using A = DocumentFormat.OpenXml.Drawing;
-    using PIC = DocumentFormat.OpenXml.Drawing.Pictures;
-    using PresentationML = DocumentFormat.OpenXml.Presentation;
     using SpreadsheetML = DocumentFormat.OpenXml.Spreadsheet;
-    using WordprocessingML = DocumentFormat.OpenXml.Wordprocessing;
-    using DocumentFormat.OpenXml.Wordprocessing;
 
     public partial class GeneratedDocument
     {
