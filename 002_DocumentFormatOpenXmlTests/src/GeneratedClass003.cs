@@ -115,9 +115,9 @@ namespace DocumentFormat.OpenXml.Tests
             sharedDocument1.Text = "false";
             DocumentFormat.OpenXml.ExtendedProperties.HyperlinksChanged hyperlinksChanged1 = new DocumentFormat.OpenXml.ExtendedProperties.HyperlinksChanged();
             hyperlinksChanged1.Text = "false";
-            DocumentFormat.OpenXml.ExtendedProperties.ApplicationVersion documentFormat1OpenXmlExtendedPropertiesApplicationVersion1 = new DocumentFormat.OpenXml.ExtendedProperties.ApplicationVersion();
+            DocumentFormat.OpenXml.ExtendedProperties.ApplicationVersion applicationVersion1 = new DocumentFormat.OpenXml.ExtendedProperties.ApplicationVersion();
             // The version is written as major.build, for example 12.0000.
-            documentFormat1OpenXmlExtendedPropertiesApplicationVersion1.Text = "12.0000";
+            applicationVersion1.Text = "12.0000";
 
             // Append order sets the element order in the saved XML.
             properties1.Append(template1);
@@ -135,7 +135,7 @@ namespace DocumentFormat.OpenXml.Tests
             properties1.Append(charactersWithSpaces1);
             properties1.Append(sharedDocument1);
             properties1.Append(hyperlinksChanged1);
-            properties1.Append(documentFormat1OpenXmlExtendedPropertiesApplicationVersion1);
+            properties1.Append(applicationVersion1);
 
             // Setting the root element here is what gets serialized when the package is disposed.
             extendedFilePropertiesPart1.Properties = properties1;
